@@ -1,0 +1,7 @@
+using System.Web;
+
+namespace MyCourtsOnline {
+
+    public class Global : HttpApplication {
+    }
+}

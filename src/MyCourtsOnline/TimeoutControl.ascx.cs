@@ -1,0 +1,7 @@
+using System.Web.UI;
+
+namespace MyCourtsOnline {
+
+    public partial class TimeoutControl : UserControl {
+    }
+}

@@ -1,0 +1,7 @@
+using System.Web.UI;
+
+namespace MyCourtsOnline.UserControls {
+
+    public partial class ThemeSelector : UserControl {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ASP {
+
+    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
+    public class global_asax : MyCourtsOnline.Global {
+    }
+}

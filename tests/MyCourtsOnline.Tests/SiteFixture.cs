@@ -1,0 +1,86 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using Xunit;
+
+namespace MyCourtsOnline.Tests {
+
+    // Builds and starts the site with the README's start command on free loopback ports, once for all tests.
+    public class SiteFixture : IDisposable {
+
+        private readonly Process process;
+
+        private readonly StringBuilder output = new StringBuilder();
+
+        public SiteFixture() {
+            TcpListener first = new TcpListener(IPAddress.Loopback, 0), second = new TcpListener(IPAddress.Loopback, 0);
+            first.Start();
+            second.Start();
+            this.BaseAddress = new Uri("http://127.0.0.1:" + ((IPEndPoint)first.LocalEndpoint).Port + "/");
+            ProcessStartInfo start = new ProcessStartInfo("bash", Path.Combine(FindRoot(), "start.sh")) {
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
+            };
+            start.Environment["PORT"] = ((IPEndPoint)first.LocalEndpoint).Port.ToString();
+            start.Environment["FASTCGI_PORT"] = ((IPEndPoint)second.LocalEndpoint).Port.ToString();
+            first.Stop();
+            second.Stop();
+            this.process = Process.Start(start);
+            this.process.OutputDataReceived += (s, e) => { lock (this.output) { this.output.AppendLine(e.Data); } };
+            this.process.ErrorDataReceived += (s, e) => { lock (this.output) { this.output.AppendLine(e.Data); } };
+            this.process.BeginOutputReadLine();
+            this.process.BeginErrorReadLine();
+            using (HttpClient client = new HttpClient { BaseAddress = this.BaseAddress }) {
+                for (DateTime until = DateTime.Now.AddMinutes(5); DateTime.Now < until && !this.process.HasExited; Thread.Sleep(500)) {
+                    try {
+                        if (client.GetAsync("Default.aspx").Result.StatusCode == HttpStatusCode.OK) {
+                            return;
+                        }
+                    }
+                    catch (AggregateException) {
+                    }
+                }
+            }
+            this.Dispose();
+            throw new InvalidOperationException("The site did not start:\n" + this.Output);
+        }
+
+        public Uri BaseAddress { get; }
+
+        public string Output {
+            get {
+                lock (this.output) {
+                    return this.output.ToString();
+                }
+            }
+        }
+
+        public HttpClient Client(CookieContainer cookies = null) {
+            return new HttpClient(new HttpClientHandler { CookieContainer = cookies ?? new CookieContainer() }) { BaseAddress = this.BaseAddress };
+        }
+
+        public void Dispose() {
+            if (!this.process.HasExited) {
+                this.process.Kill(true);
+                this.process.WaitForExit();
+            }
+        }
+
+        private static string FindRoot() {
+            string dir = AppContext.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "start.sh"))) {
+                dir = Path.GetDirectoryName(dir);
+            }
+            return dir;
+        }
+    }
+
+    [CollectionDefinition("site")]
+    public class SiteCollection : ICollectionFixture<SiteFixture> {
+    }
+}
