@@ -35,11 +35,10 @@ namespace DevExpress.Web {
             }
         }
 
-        protected override void AddAttributesToRender(HtmlTextWriter writer) {
-            string cssClass = this.CssClass;
-            this.CssClass = ("dxnb " + cssClass).Trim();
-            base.AddAttributesToRender(writer);
-            this.CssClass = cssClass;
+        protected override string ControlCssClass {
+            get {
+                return "dxnb";
+            }
         }
 
         protected override void RenderContents(HtmlTextWriter writer) {

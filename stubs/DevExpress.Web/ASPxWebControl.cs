@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.Web.ASPxWebControl (DevExpress is commercial; no registry here serves it):
 // the members MyCourtsOnline calls, rendering plain HTML. The DevExpress client-side framework is not rebuilt.
+using System.Linq;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
@@ -44,11 +45,17 @@ namespace DevExpress.Web {
             }
         }
 
+        // The class that DevExpress gives every control of this kind, rendered before the theme's and CssClass.
+        protected virtual string ControlCssClass {
+            get {
+                return null;
+            }
+        }
+
         protected override void AddAttributesToRender(HtmlTextWriter writer) {
             string cssClass = this.CssClass;
-            if (!string.IsNullOrEmpty(this.theme)) {
-                this.CssClass = ("dxTheme_" + this.theme + " " + cssClass).Trim();
-            }
+            string themeCssClass = string.IsNullOrEmpty(this.theme) ? null : "dxTheme_" + this.theme;
+            this.CssClass = string.Join(" ", new[] { this.ControlCssClass, themeCssClass, cssClass }.Where(c => !string.IsNullOrEmpty(c)));
             base.AddAttributesToRender(writer);
             this.CssClass = cssClass;
         }
