@@ -66,7 +66,8 @@ namespace MyCourtsOnline.Tests {
 
         public void Dispose() {
             if (!this.process.HasExited) {
-                this.process.Kill(true);
+                // SIGTERM, so that start.sh ends both servers and removes its temporary folder.
+                Process.Start("kill", this.process.Id.ToString()).WaitForExit();
                 this.process.WaitForExit();
             }
         }
