@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.Web.ASPxWebControl (DevExpress is commercial; no registry here serves it):
 // the members MyCourtsOnline calls, rendering plain HTML. The DevExpress client-side framework is not rebuilt.
+using System;
 using System.Linq;
 using System.Web;
 using System.Web.UI;
@@ -32,7 +33,7 @@ namespace DevExpress.Web {
             this.theme = GlobalTheme;
         }
 
-        protected override void OnPreRender(System.EventArgs e) {
+        protected override void OnPreRender(EventArgs e) {
             base.OnPreRender(e);
             string key = "DevExpress.Web.CssFilePath:" + this.CssFilePath;
             if (!string.IsNullOrEmpty(this.CssFilePath) && this.Page.Header != null && !this.Page.Items.Contains(key)) {
