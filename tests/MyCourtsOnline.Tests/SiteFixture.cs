@@ -18,18 +18,18 @@ namespace MyCourtsOnline.Tests {
         private readonly StringBuilder output = new StringBuilder();
 
         public SiteFixture() {
-            TcpListener first = new TcpListener(IPAddress.Loopback, 0), second = new TcpListener(IPAddress.Loopback, 0);
-            first.Start();
-            second.Start();
-            this.BaseAddress = new Uri("http://127.0.0.1:" + ((IPEndPoint)first.LocalEndpoint).Port + "/");
+            TcpListener siteListener = new TcpListener(IPAddress.Loopback, 0), fastcgiListener = new TcpListener(IPAddress.Loopback, 0);
+            siteListener.Start();
+            fastcgiListener.Start();
+            this.BaseAddress = new Uri("http://127.0.0.1:" + ((IPEndPoint)siteListener.LocalEndpoint).Port + "/");
             ProcessStartInfo start = new ProcessStartInfo("bash", Path.Combine(FindRoot(), "start.sh")) {
                 RedirectStandardOutput = true,
                 RedirectStandardError = true
             };
-            start.Environment["PORT"] = ((IPEndPoint)first.LocalEndpoint).Port.ToString();
-            start.Environment["FASTCGI_PORT"] = ((IPEndPoint)second.LocalEndpoint).Port.ToString();
-            first.Stop();
-            second.Stop();
+            start.Environment["PORT"] = ((IPEndPoint)siteListener.LocalEndpoint).Port.ToString();
+            start.Environment["FASTCGI_PORT"] = ((IPEndPoint)fastcgiListener.LocalEndpoint).Port.ToString();
+            siteListener.Stop();
+            fastcgiListener.Stop();
             this.process = Process.Start(start);
             this.process.OutputDataReceived += (s, e) => { lock (this.output) { this.output.AppendLine(e.Data); } };
             this.process.ErrorDataReceived += (s, e) => { lock (this.output) { this.output.AppendLine(e.Data); } };
